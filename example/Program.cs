@@ -22,9 +22,11 @@ var rates = new RateCollection
     new Rate { DeviceID = device.deviceId, sampleid = "GLU", TestName = "Glucose", rate = 120m },
     new Rate { DeviceID = device.deviceId, sampleid = "HB", TestName = "Haemoglobin", rate = 90m },
 };
+var assignment = new tblLabsAssignToUsers { AssignId = 1, LabIDPKey = 7, UserIDPkey = "U-3" };
 
 Console.WriteLine($"State {state.Name}: cities {string.Join(", ", cities.Where(c => c.fkState == state.pkey).Select(c => c.Name))}");
 Console.WriteLine($"District {district.district}: villages {string.Join(", ", villages.Where(v => v.fkDistrict == district.pkey).Select(v => v.village))}");
 Console.WriteLine($"Device {device.deviceId} at {device.labName}:");
 foreach (var rate in rates.Where(r => r.DeviceID == device.deviceId))
     Console.WriteLine($"  {rate.TestName} ({rate.sampleid}): {rate.rate}");
+Console.WriteLine($"Lab {assignment.LabIDPKey} assigned to user {assignment.UserIDPkey} (assignment {assignment.AssignId})");

@@ -4,9 +4,9 @@ namespace dorreVex.BO
 
     public class tblLabsAssignToUsers
     {
-        long AssignId { get; set; }
-        long LabIDPKey { get; set; }
-        string UserIDPkey { get; set; }
+        public long AssignId { get; set; }
+        public long LabIDPKey { get; set; }
+        public string UserIDPkey { get; set; }
     }
 
 
